@@ -692,7 +692,6 @@ namespace Akvarium
             // Equivalent to multiplying the rounded hundreds by 6.
             Premenne.tlak = tlakStovky * 5.0 + tlakStovky;
             Premenne.cena = Premenne.plochaSkiel * Premenne.cenaSkla;
-            dvojitaHrubka = Premenne.hrubkaSkla * 2.0 / 10.0;
             double vnutornaSirka = Premenne.sirka - dvojitaHrubka;
             double hrubkaCm = Premenne.hrubkaSkla / 10.0;
             double vnutornaDlzka = Premenne.dlzka - dvojitaHrubka;
@@ -722,7 +721,7 @@ namespace Akvarium
             Premenne.cena = (Premenne.zakladnaCena + Premenne.cena) * 100.0;
             // Rounds to whole cents, with halves going to even.
             Premenne.cena = Convert.ToInt32(Premenne.cena);
-            Premenne.cena = Convert.ToDouble(Premenne.cena) / 100.0;
+            Premenne.cena = Premenne.cena / 100.0;
             Premenne.uzitocnyObjem = Convert.ToInt32(Premenne.uzitocnyObjem * 100.0) / 100.0;
             Premenne.hmotnost = Convert.ToInt32(Premenne.hmotnost * 100.0) / 100.0;
             Premenne.hmotnostAkvaria = Convert.ToInt32(Premenne.hmotnostAkvaria * 100.0) / 100.0;
