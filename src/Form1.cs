@@ -626,8 +626,8 @@ namespace Akvarium
             Premenne.pozadovanaHrubka = Premenne.vyska / 10.0 * 1.333;
             if (Premenne.morske)
             {
-                // Dividing by 98.05 and multiplying by 100 raises sea-water thickness by about 2
-                // %. The same 60 cm tank gives 8.157, which crosses into 10 mm glass.
+                // Dividing by 98.05 and multiplying by 100 raises sea-water thickness by about
+                // 2 %. The same 60 cm tank gives 8.157, which crosses into 10 mm glass.
                 Premenne.pozadovanaHrubka = Premenne.pozadovanaHrubka / 98.05 * 100.0;
             }
             // These ifs are not else-linked, so each later match overwrites the earlier one.
